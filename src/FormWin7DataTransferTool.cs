@@ -67,7 +67,7 @@ namespace Win7DataTransferTool
                         // Each subfolder keeps its own name under the target: "C:\A\Sub" copied to
                         // "D:\B" becomes "D:\B\Sub". Subfolders are copied before the files of the
                         // current level.
-                        CopyFolder(directionName, Environment.ExpandEnvironmentVariables(targetPath) + directionName.Substring(directionName.LastIndexOf("\\")));
+                        CopyFolder(directionName, Environment.ExpandEnvironmentVariables(targetPath) + directionName.Substring(directionName.LastIndexOf(Path.DirectorySeparatorChar)));
                         //递归
                     }
                 }
@@ -83,7 +83,7 @@ namespace Win7DataTransferTool
                             // the target throws and is skipped; running the copy twice keeps the
                             // first copies. Locked or unreadable files are skipped the same way,
                             // and nothing reports them.
-                            File.Copy(fileName, Environment.ExpandEnvironmentVariables(targetPath) + fileName.Substring(fileName.LastIndexOf("\\")));
+                            File.Copy(fileName, Environment.ExpandEnvironmentVariables(targetPath) + fileName.Substring(fileName.LastIndexOf(Path.DirectorySeparatorChar)));
                         }
                         catch
                         {
