@@ -51,13 +51,12 @@ namespace Win7DataTransferTool.Tests
         /// <summary>
         /// 建一个含子目录和文件的源目录
         /// </summary>
-        protected string MakeSource(string name)
+        protected void MakeSource(string name)
         {
             string path = Path.Combine(Root, "old", name);
             Directory.CreateDirectory(Path.Combine(path, "sub"));
             File.WriteAllText(Path.Combine(path, "top.txt"), name);
             File.WriteAllText(Path.Combine(path, "sub", "inner.txt"), name);
-            return path;
         }
 
         protected void AssertCopied(string target, string name)

@@ -14,9 +14,10 @@ namespace Win7DataTransferTool.Tests
         /// </summary>
         private string Old(string key, string valueName, string name)
         {
+            string value = "%USERPROFILE%\\old\\" + name;
             MakeSource(name);
-            SetValue(key, valueName, "%USERPROFILE%\\old\\" + name);
-            return "%USERPROFILE%\\old\\" + name;
+            SetValue(key, valueName, value);
+            return value;
         }
 
         private string Target(string name)
@@ -37,14 +38,11 @@ namespace Win7DataTransferTool.Tests
         [Fact]
         public void TransferDocumentsRewritesEveryValueAndCopiesTheData()
         {
-            for (int i = 0; i < Documents.Length; i++)
-            {
-                Old(ShellFolders, DocumentValues[i], Documents[i]);
-            }
             OpenForm();
             string[] targets = new string[Documents.Length];
             for (int i = 0; i < Documents.Length; i++)
             {
+                Old(ShellFolders, DocumentValues[i], Documents[i]);
                 targets[i] = Target(Documents[i]);
             }
 
@@ -69,13 +67,13 @@ namespace Win7DataTransferTool.Tests
             }
             OpenForm();
 
-            foreach (string name in new[] { "Temp", "Cache", "Cookies", "History" })
+            string temp = Target("Temp");
+            foreach (string name in new[] { "Cache", "Cookies", "History" })
             {
                 Target(name);
             }
             Click("tabPageTemp", "buttonTransfer2");
 
-            string temp = Path.Combine(Root, "new", "Temp");
             Assert.Equal(temp, Value("Environment", "TEMP"));
             Assert.Equal(temp, Value("Environment", "TMP"));
             AssertCopied(temp, "Temp");
