@@ -171,12 +171,19 @@ namespace Win7DataTransferTool
                         sourcePath = Environment.ExpandEnvironmentVariables(myReg.GetValue("{374DE290-123F-4565-9164-39C4925E467B}").ToString());
                         break;
                 }
+                myReg.Close();
                 //判断目标路径是否存在，不存在则创建
                 if (!Directory.Exists(Environment.ExpandEnvironmentVariables(tbx.Text)))
                 {
-                    // An empty target box makes CreateDirectory throw, and the exception stops the
-                    // whole Transfer button loop at this folder.
-                    Directory.CreateDirectory(Environment.ExpandEnvironmentVariables(tbx.Text));
+                    // A path that cannot be created, such as an empty box, is left to the check
+                    // below, which reports the failure.
+                    try
+                    {
+                        Directory.CreateDirectory(Environment.ExpandEnvironmentVariables(tbx.Text));
+                    }
+                    catch
+                    {
+                    }
                 }
                 //判断是否更改目录
                 if (Directory.Exists(Environment.ExpandEnvironmentVariables(tbx.Text)))
@@ -207,6 +214,7 @@ namespace Win7DataTransferTool
                                 regDir.SetValue("{374DE290-123F-4565-9164-39C4925E467B}", tbx.Text);
                                 break;
                         }
+                        regDir.Close();
                     }
                     //是否转移数据
                     if (checkBoxTansfer1.Checked)
@@ -265,10 +273,17 @@ namespace Win7DataTransferTool
                     // item names exactly.
                     sourcePath = Environment.ExpandEnvironmentVariables(myReg.GetValue(name).ToString());
                 }
+                myReg.Close();
                 //判断目标路径是否存在，不存在则创建
                 if (!Directory.Exists(Environment.ExpandEnvironmentVariables(tbx.Text)))
                 {
-                    Directory.CreateDirectory(Environment.ExpandEnvironmentVariables(tbx.Text));
+                    try
+                    {
+                        Directory.CreateDirectory(Environment.ExpandEnvironmentVariables(tbx.Text));
+                    }
+                    catch
+                    {
+                    }
                 }
                 //判断是否更改目录
                 if (Directory.Exists(Environment.ExpandEnvironmentVariables(tbx.Text)))
@@ -282,6 +297,7 @@ namespace Win7DataTransferTool
                                 // TEMP and TMP are both set so that programs reading either
                                 // variable use the new folder. The Temp text box is used directly;
                                 // for this case it is the same control as tbx.
+                                regDir.Close();
                                 regDir = Registry.CurrentUser.OpenSubKey("Environment", true);
                                 regDir.SetValue("TEMP", textBoxTemp.Text);
                                 regDir.SetValue("TMP", textBoxTemp.Text);
@@ -293,6 +309,7 @@ namespace Win7DataTransferTool
                                 regDir.SetValue(name, tbx.Text);
                                 break;
                         }
+                        regDir.Close();
                     }
                     //是否转移数据
                     if (checkBoxTansfer2.Checked)
@@ -357,6 +374,7 @@ namespace Win7DataTransferTool
                 {
                     RegistryKey regTempD = Registry.CurrentUser.OpenSubKey("Environment", true);
                     sourcePath = Environment.ExpandEnvironmentVariables(regTempD.GetValue("TEMP").ToString());
+                    regTempD.Close();
                 }
                 else
                 {
@@ -384,6 +402,7 @@ namespace Win7DataTransferTool
                             sourcePath = Environment.ExpandEnvironmentVariables(myReg.GetValue("{374DE290-123F-4565-9164-39C4925E467B}").ToString());
                             break;
                     }
+                    myReg.Close();
                 }
                 //判断是否更改目录
                 if (checkBoxReChange.Checked)
@@ -393,38 +412,41 @@ namespace Win7DataTransferTool
                     {
                         case "Favorites":
                         case "Desktop":
-                            // Restored values keep the unexpanded %USERPROFILE% form, so they
-                            // follow the profile folder rather than a fixed drive letter.
-                            regDir.SetValue(name, "%USERPROFILE%\\" + name);
+                            // Restored values keep the unexpanded %USERPROFILE% form and are written as
+                            // expandable strings, as Windows writes them, so they follow the profile
+                            // folder rather than a fixed drive letter.
+                            regDir.SetValue(name, "%USERPROFILE%\\" + name, RegistryValueKind.ExpandString);
                             break;
                         case "Pictures":
                         case "Music":
-                            regDir.SetValue("My " + name, "%USERPROFILE%\\" + name);
+                            regDir.SetValue("My " + name, "%USERPROFILE%\\" + name, RegistryValueKind.ExpandString);
                             break;
                         case "Videos":
-                            regDir.SetValue("My Video", "%USERPROFILE%\\Videos");
+                            regDir.SetValue("My Video", "%USERPROFILE%\\Videos", RegistryValueKind.ExpandString);
                             break;
                         case "Documents":
-                            regDir.SetValue("Personal", "%USERPROFILE%\\Documents");
+                            regDir.SetValue("Personal", "%USERPROFILE%\\Documents", RegistryValueKind.ExpandString);
                             break;
                         case "Downloads":
-                            regDir.SetValue("{374DE290-123F-4565-9164-39C4925E467B}", "%USERPROFILE%\\Downloads");
+                            regDir.SetValue("{374DE290-123F-4565-9164-39C4925E467B}", "%USERPROFILE%\\Downloads", RegistryValueKind.ExpandString);
                             break;
                         case "Temp":
+                            regDir.Close();
                             regDir = Registry.CurrentUser.OpenSubKey("Environment", true);
-                            regDir.SetValue("TEMP", "%USERPROFILE%\\AppData\\Local\\Temp");
-                            regDir.SetValue("TMP", "%USERPROFILE%\\AppData\\Local\\Temp");
+                            regDir.SetValue("TEMP", "%USERPROFILE%\\AppData\\Local\\Temp", RegistryValueKind.ExpandString);
+                            regDir.SetValue("TMP", "%USERPROFILE%\\AppData\\Local\\Temp", RegistryValueKind.ExpandString);
                             break;
                         case "Cache":
-                            regDir.SetValue(name, "%USERPROFILE%\\AppData\\Local\\Microsoft\\Windows\\Temporary Internet Files");
+                            regDir.SetValue(name, "%USERPROFILE%\\AppData\\Local\\Microsoft\\Windows\\Temporary Internet Files", RegistryValueKind.ExpandString);
                             break;
                         case "Cookies":
-                            regDir.SetValue(name, "%USERPROFILE%\\AppData\\Roaming\\Microsoft\\Windows\\Cookies");
+                            regDir.SetValue(name, "%USERPROFILE%\\AppData\\Roaming\\Microsoft\\Windows\\Cookies", RegistryValueKind.ExpandString);
                             break;
                         case "History":
-                            regDir.SetValue(name, "%USERPROFILE%\\AppData\\Local\\Microsoft\\Windows\\History");
+                            regDir.SetValue(name, "%USERPROFILE%\\AppData\\Local\\Microsoft\\Windows\\History", RegistryValueKind.ExpandString);
                             break;
                     }
+                    regDir.Close();
                 }
                 //是否转移数据
                 if (checkBoxReTransfer.Checked)
@@ -548,9 +570,11 @@ namespace Win7DataTransferTool
                 // "please wait" text may not be drawn until the loop ends.
                 Transfer1(name);
             }
-            // The completion text is set unconditionally and replaces any failure message written
-            // by Transfer1 during the loop.
-            toolStripStatusLabelInfo.Text = "转移完成！注销或重启后生效！";
+            // A failure message written during the loop stays in place of the completion text.
+            if (toolStripStatusLabelInfo.Text == "正在转移，请稍候...")
+            {
+                toolStripStatusLabelInfo.Text = "转移完成！注销或重启后生效！";
+            }
         }
         /// <summary>
         /// 浏览临时文件
@@ -607,7 +631,10 @@ namespace Win7DataTransferTool
             {
                 Transfer2(name);
             }
-            toolStripStatusLabelInfo.Text = "转移完成！注销或重启后生效！";
+            if (toolStripStatusLabelInfo.Text == "正在转移，请稍候...")
+            {
+                toolStripStatusLabelInfo.Text = "转移完成！注销或重启后生效！";
+            }
         }
         /// <summary>
         /// 恢复默认

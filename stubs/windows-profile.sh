@@ -10,7 +10,7 @@ Action<string, string[]> defaults = (key, pairs) =>
 {
     var k = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(key);
     for (int i = 0; i < pairs.Length; i += 2)
-        if (k.GetValue(pairs[i]) == null) k.SetValue(pairs[i], @"%USERPROFILE%\" + pairs[i + 1]);
+        if (k.GetValue(pairs[i]) == null) k.SetValue(pairs[i], @"%USERPROFILE%\" + pairs[i + 1], Microsoft.Win32.RegistryValueKind.ExpandString);
     k.Flush();
 };
 defaults(@"Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", new[] {

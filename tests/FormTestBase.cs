@@ -69,7 +69,15 @@ namespace Win7DataTransferTool.Tests
         {
             using (RegistryKey k = Registry.CurrentUser.OpenSubKey(key))
             {
-                return k.GetValue(name);
+                return k.GetValue(name, null, RegistryValueOptions.DoNotExpandEnvironmentNames);
+            }
+        }
+
+        protected static RegistryValueKind Kind(string key, string name)
+        {
+            using (RegistryKey k = Registry.CurrentUser.OpenSubKey(key))
+            {
+                return k.GetValueKind(name);
             }
         }
 

@@ -1,5 +1,6 @@
 using System.IO;
 using System.Windows.Forms;
+using Microsoft.Win32;
 using Xunit;
 
 namespace Win7DataTransferTool.Tests
@@ -102,6 +103,10 @@ namespace Win7DataTransferTool.Tests
             Assert.Equal("%USERPROFILE%\\AppData\\Local\\Temp", Value("Environment", "TEMP"));
             Assert.Equal("%USERPROFILE%\\AppData\\Local\\Temp", Value("Environment", "TMP"));
             Assert.Equal("%USERPROFILE%\\AppData\\Roaming\\Microsoft\\Windows\\Cookies", Value(ShellFolders, "Cookies"));
+            // 默认值与 Windows 一样是可扩展字符串，别的程序才会展开 %USERPROFILE%
+            Assert.Equal(RegistryValueKind.ExpandString, Kind(ShellFolders, "My Video"));
+            Assert.Equal(RegistryValueKind.ExpandString, Kind("Environment", "TEMP"));
+            Assert.Equal(RegistryValueKind.ExpandString, Kind("Environment", "TMP"));
             AssertCopied(Path.Combine(Root, "Videos"), "Videos");
             AssertCopied(Path.Combine(Root, "AppData", "Local", "Temp"), "Temp");
             AssertCopied(Path.Combine(Root, "AppData", "Roaming", "Microsoft", "Windows", "Cookies"), "Cookies");
@@ -116,13 +121,15 @@ namespace Win7DataTransferTool.Tests
             string documents = Old(ShellFolders, "Personal", "Documents");
             string pictures = Old(ShellFolders, "My Pictures", "Pictures");
             SetValue(ShellFolders, "My Music", "%USERPROFILE%\\missing");
+            SetValue(ShellFolders, "My Video", "%USERPROFILE%\\missing");
             OpenForm();
             string documentsTarget = Target("Documents");
             string picturesTarget = Target("Pictures");
             string musicTarget = Target("Music");
             Directory.CreateDirectory(documentsTarget);
             File.WriteAllText(Path.Combine(documentsTarget, "top.txt"), "kept");
-            Uncheck("ChangeDir1", "Pictures", "Videos", "Favorites", "Desktop", "Downloads");
+            Find<TextBox>("textBoxVideos").Text = "";
+            Uncheck("ChangeDir1", "Pictures", "Favorites", "Desktop", "Downloads");
 
             Click("tabPageDocument", "buttonTransfer1");
 
@@ -135,20 +142,26 @@ namespace Win7DataTransferTool.Tests
             Assert.False(Directory.Exists(picturesTarget));
             // 源目录不存在：只留下空的目标目录
             Assert.Empty(Directory.GetFileSystemEntries(musicTarget));
+            // 目标为空：报告转移失败，而不是抛出异常
+            Assert.Equal("转移失败！请检查路径是否正确！", Status);
         }
 
         [Fact]
         public void WithoutTransferDataOnlyTheValueChanges()
         {
             Old(ShellFolders, "Cache", "Cache");
+            SetValue(ShellFolders, "History", "%USERPROFILE%\\missing");
             OpenForm();
             string target = Target("Cache");
-            Uncheck("Tansfer2", "Temp", "Cookies", "History");
+            Find<TextBox>("textBoxHistory").Text = "";
+            Uncheck("Tansfer2", "Temp", "Cookies");
 
             Click("tabPageTemp", "buttonTransfer2");
 
             Assert.Equal(target, Value(ShellFolders, "Cache"));
             Assert.Empty(Directory.GetFileSystemEntries(target));
+            // 目标为空：报告转移失败
+            Assert.Equal("转移失败！请检查路径是否正确！", Status);
         }
     }
 }
