@@ -535,7 +535,7 @@ namespace Win7DataTransferTool
             this.buttonCache.TabIndex = 12;
             this.buttonCache.Text = "...";
             this.buttonCache.UseVisualStyleBackColor = true;
-            this.buttonCache.Click += new System.EventHandler(this.checkBoxCache_CheckedChanged);
+            this.buttonCache.Click += new System.EventHandler(this.buttonCache_Click);
             // 
             // textBoxCache
             // 

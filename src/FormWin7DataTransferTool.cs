@@ -589,10 +589,8 @@ namespace Win7DataTransferTool
         /// <summary>
         /// 浏览缓存文件
         /// </summary>
-        private void checkBoxCache_CheckedChanged(object sender, EventArgs e)
+        private void buttonCache_Click(object sender, EventArgs e)
         {
-            // Despite its name, this handler is wired to buttonCache's Click event. It does not
-            // handle the Cache check box.
             if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
             {
                 textBoxCache.Text = folderBrowserDialog.SelectedPath;
