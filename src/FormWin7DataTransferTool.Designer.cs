@@ -36,7 +36,7 @@ namespace Win7DataTransferTool
             this.checkBoxDownloads = new System.Windows.Forms.CheckBox();
             this.buttonTransfer1 = new System.Windows.Forms.Button();
             this.groupBoxTransfer1 = new System.Windows.Forms.GroupBox();
-            this.checkBoxTansfer1 = new System.Windows.Forms.CheckBox();
+            this.checkBoxTransfer1 = new System.Windows.Forms.CheckBox();
             this.checkBoxChangeDir1 = new System.Windows.Forms.CheckBox();
             this.buttonDesktop = new System.Windows.Forms.Button();
             this.textBoxDesktop = new System.Windows.Forms.TextBox();
@@ -59,7 +59,7 @@ namespace Win7DataTransferTool
             this.tabPageTemp = new System.Windows.Forms.TabPage();
             this.buttonTransfer2 = new System.Windows.Forms.Button();
             this.groupBoxTransfer2 = new System.Windows.Forms.GroupBox();
-            this.checkBoxTansfer2 = new System.Windows.Forms.CheckBox();
+            this.checkBoxTransfer2 = new System.Windows.Forms.CheckBox();
             this.checkBoxChangeDir2 = new System.Windows.Forms.CheckBox();
             this.buttonHistory = new System.Windows.Forms.Button();
             this.textBoxHistory = new System.Windows.Forms.TextBox();
@@ -193,7 +193,7 @@ namespace Win7DataTransferTool
             // 
             // groupBoxTransfer1
             // 
-            this.groupBoxTransfer1.Controls.Add(this.checkBoxTansfer1);
+            this.groupBoxTransfer1.Controls.Add(this.checkBoxTransfer1);
             this.groupBoxTransfer1.Controls.Add(this.checkBoxChangeDir1);
             this.groupBoxTransfer1.Location = new System.Drawing.Point(23, 233);
             this.groupBoxTransfer1.Name = "groupBoxTransfer1";
@@ -202,17 +202,17 @@ namespace Win7DataTransferTool
             this.groupBoxTransfer1.TabStop = false;
             this.groupBoxTransfer1.Text = "转移选项";
             // 
-            // checkBoxTansfer1
+            // checkBoxTransfer1
             // 
-            this.checkBoxTansfer1.AutoSize = true;
-            this.checkBoxTansfer1.Checked = true;
-            this.checkBoxTansfer1.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.checkBoxTansfer1.Location = new System.Drawing.Point(87, 20);
-            this.checkBoxTansfer1.Name = "checkBoxTansfer1";
-            this.checkBoxTansfer1.Size = new System.Drawing.Size(72, 16);
-            this.checkBoxTansfer1.TabIndex = 20;
-            this.checkBoxTansfer1.Text = "转移数据";
-            this.checkBoxTansfer1.UseVisualStyleBackColor = true;
+            this.checkBoxTransfer1.AutoSize = true;
+            this.checkBoxTransfer1.Checked = true;
+            this.checkBoxTransfer1.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.checkBoxTransfer1.Location = new System.Drawing.Point(87, 20);
+            this.checkBoxTransfer1.Name = "checkBoxTransfer1";
+            this.checkBoxTransfer1.Size = new System.Drawing.Size(72, 16);
+            this.checkBoxTransfer1.TabIndex = 20;
+            this.checkBoxTransfer1.Text = "转移数据";
+            this.checkBoxTransfer1.UseVisualStyleBackColor = true;
             // 
             // checkBoxChangeDir1
             // 
@@ -436,7 +436,7 @@ namespace Win7DataTransferTool
             // 
             // groupBoxTransfer2
             // 
-            this.groupBoxTransfer2.Controls.Add(this.checkBoxTansfer2);
+            this.groupBoxTransfer2.Controls.Add(this.checkBoxTransfer2);
             this.groupBoxTransfer2.Controls.Add(this.checkBoxChangeDir2);
             this.groupBoxTransfer2.Location = new System.Drawing.Point(29, 218);
             this.groupBoxTransfer2.Name = "groupBoxTransfer2";
@@ -445,17 +445,17 @@ namespace Win7DataTransferTool
             this.groupBoxTransfer2.TabStop = false;
             this.groupBoxTransfer2.Text = "转移选项";
             // 
-            // checkBoxTansfer2
+            // checkBoxTransfer2
             // 
-            this.checkBoxTansfer2.AutoSize = true;
-            this.checkBoxTansfer2.Checked = true;
-            this.checkBoxTansfer2.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.checkBoxTansfer2.Location = new System.Drawing.Point(87, 20);
-            this.checkBoxTansfer2.Name = "checkBoxTansfer2";
-            this.checkBoxTansfer2.Size = new System.Drawing.Size(72, 16);
-            this.checkBoxTansfer2.TabIndex = 20;
-            this.checkBoxTansfer2.Text = "转移数据";
-            this.checkBoxTansfer2.UseVisualStyleBackColor = true;
+            this.checkBoxTransfer2.AutoSize = true;
+            this.checkBoxTransfer2.Checked = true;
+            this.checkBoxTransfer2.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.checkBoxTransfer2.Location = new System.Drawing.Point(87, 20);
+            this.checkBoxTransfer2.Name = "checkBoxTransfer2";
+            this.checkBoxTransfer2.Size = new System.Drawing.Size(72, 16);
+            this.checkBoxTransfer2.TabIndex = 20;
+            this.checkBoxTransfer2.Text = "转移数据";
+            this.checkBoxTransfer2.UseVisualStyleBackColor = true;
             // 
             // checkBoxChangeDir2
             // 
@@ -858,7 +858,7 @@ namespace Win7DataTransferTool
         private System.Windows.Forms.TabPage tabPageExplanation;
         private System.Windows.Forms.CheckBox checkBoxVideos;
         private System.Windows.Forms.GroupBox groupBoxTransfer1;
-        private System.Windows.Forms.CheckBox checkBoxTansfer1;
+        private System.Windows.Forms.CheckBox checkBoxTransfer1;
         private System.Windows.Forms.CheckBox checkBoxChangeDir1;
         private System.Windows.Forms.Button buttonDesktop;
         private System.Windows.Forms.TextBox textBoxDesktop;
@@ -908,7 +908,7 @@ namespace Win7DataTransferTool
         private System.Windows.Forms.CheckBox checkBoxReTemp;
         private System.Windows.Forms.Button buttonTransfer2;
         private System.Windows.Forms.GroupBox groupBoxTransfer2;
-        private System.Windows.Forms.CheckBox checkBoxTansfer2;
+        private System.Windows.Forms.CheckBox checkBoxTransfer2;
         private System.Windows.Forms.CheckBox checkBoxChangeDir2;
         private System.Windows.Forms.Button buttonTransfer1;
         private System.Windows.Forms.CheckBox checkBoxReFavorites;

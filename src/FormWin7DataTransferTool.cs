@@ -217,7 +217,7 @@ namespace Win7DataTransferTool
                         regDir.Close();
                     }
                     //是否转移数据
-                    if (checkBoxTansfer1.Checked)
+                    if (checkBoxTransfer1.Checked)
                     {
                         // Files are copied, not moved; the old folder keeps its contents.
                         this.CopyFolder(Environment.ExpandEnvironmentVariables(sourcePath), Environment.ExpandEnvironmentVariables(tbx.Text));
@@ -312,7 +312,7 @@ namespace Win7DataTransferTool
                         regDir.Close();
                     }
                     //是否转移数据
-                    if (checkBoxTansfer2.Checked)
+                    if (checkBoxTransfer2.Checked)
                     {
                         this.CopyFolder(Environment.ExpandEnvironmentVariables(sourcePath), Environment.ExpandEnvironmentVariables(tbx.Text));
                     }

@@ -154,7 +154,7 @@ namespace Win7DataTransferTool.Tests
             OpenForm();
             string target = Target("Cache");
             Find<TextBox>("textBoxHistory").Text = "";
-            Uncheck("Tansfer2", "Temp", "Cookies");
+            Uncheck("Transfer2", "Temp", "Cookies");
 
             Click("tabPageTemp", "buttonTransfer2");
 
