@@ -62,12 +62,12 @@ namespace Win7DataTransferTool
                 string[] directories = Directory.GetDirectories(Environment.ExpandEnvironmentVariables(sourcePath));
                 if (directories.Length > 0)
                 {
-                    foreach (string directionName in directories)
+                    foreach (string directoryName in directories)
                     {
                         // Each subfolder keeps its own name under the target: "C:\A\Sub" copied to
                         // "D:\B" becomes "D:\B\Sub". Subfolders are copied before the files of the
                         // current level.
-                        CopyFolder(directionName, Environment.ExpandEnvironmentVariables(targetPath) + directionName.Substring(directionName.LastIndexOf(Path.DirectorySeparatorChar)));
+                        CopyFolder(directoryName, Environment.ExpandEnvironmentVariables(targetPath) + directoryName.Substring(directoryName.LastIndexOf(Path.DirectorySeparatorChar)));
                         //递归
                     }
                 }
