@@ -90,7 +90,7 @@ namespace Win7DataTransferTool
             this.checkBoxReTransfer = new System.Windows.Forms.CheckBox();
             this.checkBoxReChange = new System.Windows.Forms.CheckBox();
             this.tabPageExplanation = new System.Windows.Forms.TabPage();
-            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.textBoxExplanation = new System.Windows.Forms.TextBox();
             this.statusStrip = new System.Windows.Forms.StatusStrip();
             this.toolStripStatusLabelInfo = new System.Windows.Forms.ToolStripStatusLabel();
             this.toolStripStatusLabelAuthor = new System.Windows.Forms.ToolStripStatusLabel();
@@ -765,7 +765,7 @@ namespace Win7DataTransferTool
             // 
             // tabPageExplanation
             // 
-            this.tabPageExplanation.Controls.Add(this.textBox1);
+            this.tabPageExplanation.Controls.Add(this.textBoxExplanation);
             this.tabPageExplanation.Location = new System.Drawing.Point(4, 22);
             this.tabPageExplanation.Name = "tabPageExplanation";
             this.tabPageExplanation.Padding = new System.Windows.Forms.Padding(3);
@@ -774,18 +774,18 @@ namespace Win7DataTransferTool
             this.tabPageExplanation.Text = "使用说明";
             this.tabPageExplanation.UseVisualStyleBackColor = true;
             // 
-            // textBox1
+            // textBoxExplanation
             // 
-            this.textBox1.BackColor = System.Drawing.SystemColors.Window;
-            this.textBox1.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.textBox1.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.textBox1.Location = new System.Drawing.Point(22, 59);
-            this.textBox1.Multiline = true;
-            this.textBox1.Name = "textBox1";
-            this.textBox1.ReadOnly = true;
-            this.textBox1.Size = new System.Drawing.Size(322, 131);
-            this.textBox1.TabIndex = 0;
-            this.textBox1.Text = "   本程序用于重装Win7系统前后的目录更改及数据备份，可将文档数据及临时文件移动到指定位置，" +
+            this.textBoxExplanation.BackColor = System.Drawing.SystemColors.Window;
+            this.textBoxExplanation.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBoxExplanation.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.textBoxExplanation.Location = new System.Drawing.Point(22, 59);
+            this.textBoxExplanation.Multiline = true;
+            this.textBoxExplanation.Name = "textBoxExplanation";
+            this.textBoxExplanation.ReadOnly = true;
+            this.textBoxExplanation.Size = new System.Drawing.Size(322, 131);
+            this.textBoxExplanation.TabIndex = 0;
+            this.textBoxExplanation.Text = "   本程序用于重装Win7系统前后的目录更改及数据备份，可将文档数据及临时文件移动到指定位置，" +
     "也可以恢复这些目录的默认路径。同时可转移目录内的文件。";
             // 
             // statusStrip
@@ -912,7 +912,7 @@ namespace Win7DataTransferTool
         private System.Windows.Forms.CheckBox checkBoxChangeDir2;
         private System.Windows.Forms.Button buttonTransfer1;
         private System.Windows.Forms.CheckBox checkBoxReFavorites;
-        private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.TextBox textBoxExplanation;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabelAuthor;
     }
 }
