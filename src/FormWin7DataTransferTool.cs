@@ -15,11 +15,10 @@ namespace Win7DataTransferTool
             InitializeComponent();
             //根据系统安装盘符更改所有默认转移目录为当前系统盘下一个盘
             string systemDrive = Environment.ExpandEnvironmentVariables("%SystemDrive%");
-            char[] systemDriveCharArray = systemDrive.ToCharArray();
             // The default target drive is the letter after the system drive: "C:" gives 'C'+1 =
             // 'D', so defaults land under "D:\Users\<name>\...". The new letter string has no
             // colon, so ":\\" is appended everywhere it is used.
-            systemDrive = Convert.ToString((char)(systemDriveCharArray[0] + 1));
+            systemDrive = Convert.ToString((char)(systemDrive[0] + 1));
             // Defaults are filled only when that next drive exists; otherwise every target box
             // stays empty and the user must pick folders with the "..." buttons.
             if (Directory.Exists(Environment.ExpandEnvironmentVariables(systemDrive + ":\\")))
@@ -50,7 +49,7 @@ namespace Win7DataTransferTool
             // left behind even when the source does not exist.
             if (!Directory.Exists(Environment.ExpandEnvironmentVariables(targetPath)))
             {
-                Directory.CreateDirectory((Environment.ExpandEnvironmentVariables(targetPath)));
+                Directory.CreateDirectory(Environment.ExpandEnvironmentVariables(targetPath));
             }
             if (!Directory.Exists(Environment.ExpandEnvironmentVariables(sourcePath)))
             {
