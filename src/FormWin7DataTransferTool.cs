@@ -562,8 +562,8 @@ namespace Win7DataTransferTool
             toolStripStatusLabelInfo.Text = "正在转移，请稍候...";
             // The order only sets the processing order. Each entry has to be a case in both
             // switches of Transfer1; a name without a case is skipped silently.
-            string[] arrays = { "Documents", "Pictures", "Music", "Videos", "Favorites", "Desktop", "Downloads" };
-            foreach (string name in arrays)
+            string[] names = { "Documents", "Pictures", "Music", "Videos", "Favorites", "Desktop", "Downloads" };
+            foreach (string name in names)
             {
                 // Transfer1 runs on the UI thread, so the form freezes during large copies and the
                 // "please wait" text may not be drawn until the loop ends.
@@ -623,8 +623,8 @@ namespace Win7DataTransferTool
             toolStripStatusLabelInfo.Text = "正在转移，请稍候...";
             // Temp has to be in this array by exactly this name, because Transfer2 treats it
             // through the Environment key and not through User Shell Folders.
-            string[] arrays = { "Temp","Cache","Cookies","History" };
-            foreach (string name in arrays)
+            string[] names = { "Temp","Cache","Cookies","History" };
+            foreach (string name in names)
             {
                 Transfer2(name);
             }
@@ -641,8 +641,8 @@ namespace Win7DataTransferTool
             toolStripStatusLabelInfo.Text = "正在恢复，请稍候...";
             // This list spans both tabs; Restore picks up each item's own "Re" check box, and
             // those boxes all start unchecked, so by default nothing is restored.
-            string[] arrays = { "Documents", "Pictures", "Music", "Videos", "Favorites", "Desktop", "Downloads","Temp","Cache","Cookies","History" };
-            foreach (string name in arrays)
+            string[] names = { "Documents", "Pictures", "Music", "Videos", "Favorites", "Desktop", "Downloads","Temp","Cache","Cookies","History" };
+            foreach (string name in names)
             {
                 Restore(name);
             }
